@@ -1,0 +1,8 @@
+namespace LightweightTemplatesDemo
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}
