@@ -8,8 +8,6 @@ namespace LightweightTemplatesDemo
     using System.Windows.Data;
     using Telerik.Windows.Controls;
     using Telerik.Windows.Controls.GridView;
-    using System.Windows.Markup;
-    using System.CodeDom.Compiler;
 
     public partial class MainWindow : Window
     {
