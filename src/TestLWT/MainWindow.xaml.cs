@@ -37,7 +37,7 @@ namespace LightweightTemplatesDemo
 
         private void LoadGridView(RadGridView grid)
         {
-            List<int> customers = new List<int>();
+            List<int> items = new List<int>();
 
             // Generate columns
             for (int i = 0; i < 1000; i++)
@@ -48,9 +48,9 @@ namespace LightweightTemplatesDemo
             // Generate items
             for (int i = 0; i < 100000; i++)
             {
-                customers.Add(i);
+                items.Add(i);
             }
-            grid.ItemsSource = customers;
+            grid.ItemsSource = items;
         }
 
         private void measureButton_Click(object sender, RoutedEventArgs e)
